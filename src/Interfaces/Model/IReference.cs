@@ -1,0 +1,10 @@
+namespace Telbebex.Accounting.Core.Interfaces.Model
+{
+	/// <summary>
+	/// Documnet reference
+	/// </summary>
+	public interface IReference
+	{
+		string Description { get; set; }
+	}
+}

@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace ResourcesInCode
+{
+    public partial class App : Application
+    {
+    }
+}
