@@ -31,10 +31,16 @@ namespace Telbebex.Accounting.Core.ViewModels
         #endregion
 
 		/// <summary>
-		/// Initializes a new instance of the BasePageViewModel class.
+		/// Initializes a new instance of the BasePageViewModel class. A class marked with
+		/// [Persist("name")] takes that name as its ElementName.
 		/// </summary>
 		public BasePageViewModel()
 		{
+			var persist = (PersistAttribute)Attribute.GetCustomAttribute(GetType(), typeof(PersistAttribute));
+			if (persist != null)
+			{
+				ElementName = persist.ElementName;
+			}
 		}
 
 		#region Properties
