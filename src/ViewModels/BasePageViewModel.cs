@@ -248,7 +248,7 @@ namespace Telbebex.Accounting.Core.ViewModels
 				{
 					fieldInfo.SetValue(o, null);
 				}
-				else if (fieldInfo.FieldType.GetInterface(typeof(System.Windows.Input.ICommand).FullName) != null)
+				else if (typeof(System.Windows.Input.ICommand).IsAssignableFrom(fieldInfo.FieldType))
 				{
 					fieldInfo.SetValue(o, null);
 				}
