@@ -5,8 +5,8 @@ using System.Windows.Controls;
 namespace Telbebex.Accounting.Core.Commands
 {
     /// <summary>
-    /// Attached Command and CommandParameter values on any DependencyObject. The change callbacks
-    /// only cast the sender, and this class never invokes the command.
+    /// Attached Command and CommandParameter values on any DependencyObject. On a Control, the
+    /// command runs with the CommandParameter when the mouse enters it.
     /// </summary>
     public class MouseEnter
     {
@@ -39,6 +39,30 @@ namespace Telbebex.Accounting.Core.Commands
         private static void OnCommandChanged(DependencyObject sender, DependencyPropertyChangedEventArgs e)
         {
             Control element = sender as Control;
+            if (element == null)
+            {
+                return;
+            }
+
+            element.MouseEnter -= OnMouseEnter;
+            if (e.NewValue != null)
+            {
+                element.MouseEnter += OnMouseEnter;
+            }
+        }
+
+        /// <summary>
+        /// Runs the attached command when CanExecute allows it.
+        /// </summary>
+        private static void OnMouseEnter(object sender, MouseEventArgs e)
+        {
+            DependencyObject target = (DependencyObject)sender;
+            ICommand command = GetCommand(target);
+            object parameter = GetCommandParameter(target);
+            if (command != null && command.CanExecute(parameter))
+            {
+                command.Execute(parameter);
+            }
         }
 
         /// <summary>

@@ -14,8 +14,14 @@ namespace Telbebex.Accounting.Core.ViewModels
 		/// </summary>
 		protected bool stateChanged;
 
+		/// <summary>
+		/// The dispatcher of the thread that created the view model, the UI thread.
+		/// </summary>
+		private readonly Dispatcher dispatcher;
+
 		public BaseViewModel()
 		{
+			dispatcher = Dispatcher.CurrentDispatcher;
 		}
 
 		public bool StateChanged
@@ -37,9 +43,12 @@ namespace Telbebex.Accounting.Core.ViewModels
 			}
 		}
 
+		/// <summary>
+		/// Runs the method with the arguments on the UI thread and returns what it returns.
+		/// </summary>
 		protected object UiInvoke(Delegate method, params object[] args)
 		{
-			return null;
+			return dispatcher.Invoke(method, args);
 		}
 
 		protected virtual void OnStateChanged()

@@ -1,26 +1,27 @@
 using System;
+using System.Windows.Controls;
 using System.Windows.Data;
 
 namespace Telbebex.Accounting.Core.Helpers.ValueConverters
 {
     /// <summary>
-    /// Only checks the input type. Both directions return null for any bool.
+    /// Shows a grid row's details for true and collapses them for false.
     /// </summary>
     public class BooleanToRowDetailsVisibilityConverter : IValueConverter
     {
         public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            // Input that is not a bool throws InvalidOperationException in either direction.
+            // Input of another type throws InvalidOperationException in either direction.
             if (!(value is bool))
                 throw new InvalidOperationException("Value should be of type boolean!");
-            return null;
+            return (bool)value ? DataGridRowDetailsVisibilityMode.Visible : DataGridRowDetailsVisibilityMode.Collapsed;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            if (!(value is bool))
-                throw new InvalidOperationException("Value should be of type Telerik.Windows.Controls.GridView.GridViewRowDetailsVisibilityMode!");
-            return null;
+            if (!(value is DataGridRowDetailsVisibilityMode))
+                throw new InvalidOperationException("Value should be of type System.Windows.Controls.DataGridRowDetailsVisibilityMode!");
+            return (DataGridRowDetailsVisibilityMode)value != DataGridRowDetailsVisibilityMode.Collapsed;
         }
     }
 }
