@@ -235,11 +235,18 @@ namespace Telbebex.Accounting.Core.ViewModels
 
 		private void ClearCommandsAndEvents(object o)
 		{
-			System.Reflection.FieldInfo[] fieldInfos = o.GetType().GetFields(
-				System.Reflection.BindingFlags.Instance | 
-				System.Reflection.BindingFlags.Static | 
-				System.Reflection.BindingFlags.Public | 
-				System.Reflection.BindingFlags.NonPublic);
+			// A type lists private fields only where it declares them, so each base type is read
+			// too, which reaches the backing field of PropertyChanged. Static fields belong to every
+			// instance and stay.
+			var fieldInfos = new List<System.Reflection.FieldInfo>();
+			for (Type type = o.GetType(); type != null; type = type.BaseType)
+			{
+				fieldInfos.AddRange(type.GetFields(
+					System.Reflection.BindingFlags.Instance | 
+					System.Reflection.BindingFlags.DeclaredOnly | 
+					System.Reflection.BindingFlags.Public | 
+					System.Reflection.BindingFlags.NonPublic));
+			}
 			foreach (var fieldInfo in fieldInfos)
 			{
 				// Delegate types derive directly from MulticastDelegate, so this catches delegate

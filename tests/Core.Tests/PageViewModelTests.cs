@@ -25,6 +25,7 @@ namespace Telbebex.Accounting.Core.Tests
 
         private class Page : BasePageViewModel
         {
+            public static ICommand SharedCommand = new NoCommand();
             public ICommand SaveCommand = new NoCommand();
             public object Closed;
 
@@ -88,6 +89,8 @@ namespace Telbebex.Accounting.Core.Tests
         {
             var page = new Page { DisplayName = "Invoices" };
             page.RequestClose += s => { };
+            object notified = null;
+            page.PropertyChanged += (s, e) => notified = s;
 
             var clone = (Page)page.Clone();
 
@@ -96,6 +99,12 @@ namespace Telbebex.Accounting.Core.Tests
             Assert.Equal("Invoices", clone.DisplayName);
             Assert.NotNull(page.RequestClose);
             Assert.NotNull(page.SaveCommand);
+            Assert.NotNull(Page.SharedCommand);
+
+            clone.DisplayName = "Invoices (copy)";
+            Assert.Null(notified);
+            page.DisplayName = "Bills";
+            Assert.Same(page, notified);
         }
 
         [Fact]
