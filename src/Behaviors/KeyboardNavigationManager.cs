@@ -225,6 +225,11 @@ namespace Telbebex.Accounting.Core.Behaviors
 			// Used when the element's type or its policy name has no registration.
 			Action<FrameworkElement, KeyEventArgs> policy = DefaultNavigationPolicy;
 			FrameworkElement handledChildElement = e.OriginalSource as FrameworkElement;
+			// A content element such as a Hyperlink has no policy; the key is left to it.
+			if (handledChildElement == null)
+			{
+				return;
+			}
 
 			Dictionary<string, Action<FrameworkElement, KeyEventArgs>> policyTable = null;
 			// The lookup uses the exact runtime type: a subclass of TextBox gets the default

@@ -13,10 +13,10 @@ namespace Telbebex.Accounting.Core.Helpers.ValueConverters
         /// </summary>
         public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
-            // Each value is unboxed as Visibility, so a non-Visibility input such as
-            // DependencyProperty.UnsetValue throws. Hidden counts as not visible, and an empty
-            // array yields Visible.
-            if (values.Any(v => (Visibility)v != Visibility.Visible))
+            // A value that is not a Visibility, such as DependencyProperty.UnsetValue while a
+            // source is unresolved, counts as not visible, as does Hidden. An empty array yields
+            // Visible.
+            if (values.Any(v => !(v is Visibility) || (Visibility)v != Visibility.Visible))
             {
                 return Visibility.Collapsed;
             }

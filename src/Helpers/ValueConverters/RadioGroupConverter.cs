@@ -24,9 +24,9 @@ namespace Telbebex.Accounting.Core.Helpers.ValueConverters
             if (!(value is bool))
                 return null;
 
-            // False and non-bool values convert back to null.
+            // A button that turns unchecked leaves the source to the button just checked.
             if (!(bool)value)
-                return null;
+                return Binding.DoNothing;
 
             return parameter;
         }
