@@ -18,6 +18,10 @@ namespace Telbebex.Accounting.Core.Behaviors
         /// </summary>
         private bool propertySetterInProgress;
         private bool radTabControlLoaded;
+        /// <summary>
+        /// The DataContext subscribed to at first load, unsubscribed from at detach.
+        /// </summary>
+        private IActiveTabItemContainer subscribedContainer;
 
         protected override void OnAttached()
         {
@@ -32,7 +36,7 @@ namespace Telbebex.Accounting.Core.Behaviors
 
             AssociatedObject.Loaded -= TabControl_Loaded;
 
-            var activeItemContainer = AssociatedObject.DataContext as IActiveTabItemContainer;
+            var activeItemContainer = subscribedContainer;
             if (activeItemContainer != null)
             {
                 activeItemContainer.PropertyChanged -= activeItemContainer_PropertyChanged;
@@ -56,6 +60,7 @@ namespace Telbebex.Accounting.Core.Behaviors
                 SetTabControlActiveItem(activeItemContainer.ActiveItem);
                 activeItemContainer.PropertyChanged += activeItemContainer_PropertyChanged;
                 AssociatedObject.SelectionChanged += TabControl_SelectionChanged;
+                subscribedContainer = activeItemContainer;
             }
 
             radTabControlLoaded = true;

@@ -109,7 +109,8 @@ namespace Telbebex.Accounting.Core.Behaviors
         /// </summary>
         public void DataObjectPasting(object sender, DataObjectPastingEventArgs e)
         {
-            if (Clipboard.ContainsText())
+            // The data being pasted or dropped, which is not always the clipboard's.
+            if (e.DataObject.GetDataPresent(typeof(string)))
             {
                 // Only string data is checked. Other clipboard formats pass through.
                 string clipboard = e.DataObject.GetData(typeof(string)) as string;

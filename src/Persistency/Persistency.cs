@@ -31,8 +31,7 @@ namespace Telbebex.Accounting.Core.Persistency
             }
             catch { }
 
-            // The table is added to, never cleared, so a second Load or duplicate UIds in the XML
-            // throws from Dictionary.Add.
+            // The table is rebuilt from the loaded state. A UId listed twice keeps its first element.
             this.InitializeLookupTables();
         }
 
@@ -97,9 +96,13 @@ namespace Telbebex.Accounting.Core.Persistency
 
         private void InitializeLookupTables()
         {
+            this._elementLookupTable.Clear();
             foreach (var e in this._state.Elements)
             {
-                this._elementLookupTable.Add(e.UId, e);
+                if (!this._elementLookupTable.ContainsKey(e.UId))
+                {
+                    this._elementLookupTable.Add(e.UId, e);
+                }
             }
         }
 

@@ -65,10 +65,10 @@ namespace Telbebex.Accounting.Core.Helpers.Expressions
             {
                 var propertyInfo = memberExpression.Member as PropertyInfo;
 
-                return propertyInfo.Name;
+                return propertyInfo != null ? propertyInfo.Name : null;
             }
 
-            // Null when the body is not a member access.
+            // Null when the body is not a member access, or when the member is a field.
             return null;
         }
     }

@@ -37,6 +37,11 @@ namespace Telbebex.Accounting.Core.Helpers.ValueConverters
             {
                 converterResultStringBuilder.Append(values[i].ToString());
             }
+            else if (converterResultStringBuilder.Length > 0)
+            {
+                // Drops the separator after the last value that was set.
+                converterResultStringBuilder.Length -= 2;
+            }
 
             // When every value is null, the result is the converter parameter's text, or the empty
             // string without a parameter.
