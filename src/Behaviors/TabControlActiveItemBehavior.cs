@@ -17,7 +17,7 @@ namespace Telbebex.Accounting.Core.Behaviors
         /// echoed back to the other side.
         /// </summary>
         private bool propertySetterInProgress;
-        private bool radTabControlLoaded;
+        private bool tabControlLoaded;
         /// <summary>
         /// The DataContext subscribed to at first load, unsubscribed from at detach.
         /// </summary>
@@ -48,7 +48,7 @@ namespace Telbebex.Accounting.Core.Behaviors
         {
             // Loaded can fire again when the control re-enters the visual tree. The flag keeps the
             // handlers from being subscribed twice.
-            if (radTabControlLoaded)
+            if (tabControlLoaded)
             {
                 return;
             }
@@ -63,7 +63,7 @@ namespace Telbebex.Accounting.Core.Behaviors
                 subscribedContainer = activeItemContainer;
             }
 
-            radTabControlLoaded = true;
+            tabControlLoaded = true;
         }
 
         private void TabControl_SelectionChanged(object sender, RoutedEventArgs e)

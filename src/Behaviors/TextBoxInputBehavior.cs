@@ -112,12 +112,12 @@ namespace Telbebex.Accounting.Core.Behaviors
             // The data being pasted or dropped, which is not always the clipboard's.
             if (e.DataObject.GetDataPresent(typeof(string)))
             {
-                // Only string data is checked. Other clipboard formats pass through.
-                string clipboard = e.DataObject.GetData(typeof(string)) as string;
-                if (clipboard != null)
+                // Only string data is checked. Other data formats pass through.
+                string pastedText = e.DataObject.GetData(typeof(string)) as string;
+                if (pastedText != null)
                 {
                     string text = AssociatedObject.Text.Remove(AssociatedObject.SelectionStart, AssociatedObject.SelectionLength);
-                    text = text.Insert(AssociatedObject.SelectionStart, clipboard);
+                    text = text.Insert(AssociatedObject.SelectionStart, pastedText);
 
                     if (!Validate(text))
                     {
@@ -141,16 +141,16 @@ namespace Telbebex.Accounting.Core.Behaviors
         private void BeginInvalidInputAnimation()
         {
             // 0.1 s to the color and back. FillBehavior.Stop then restores the original color.
-            ColorAnimation inputIvalid = new ColorAnimation(AnimationBrushColor, TimeSpan.FromSeconds(0.1))
+            ColorAnimation invalidInputAnimation = new ColorAnimation(AnimationBrushColor, TimeSpan.FromSeconds(0.1))
                 {
                     AutoReverse = true,
                     FillBehavior = FillBehavior.Stop,
                     DecelerationRatio = 0.8
                 };
             // The path assumes Background holds a SolidColorBrush.
-            Storyboard.SetTargetProperty(inputIvalid, new PropertyPath("(Control.Background).(SolidColorBrush.Color)"));
+            Storyboard.SetTargetProperty(invalidInputAnimation, new PropertyPath("(Control.Background).(SolidColorBrush.Color)"));
 
-            Storyboard story = new Storyboard() { Children = { inputIvalid } };
+            Storyboard story = new Storyboard() { Children = { invalidInputAnimation } };
             story.Begin(AssociatedObject);
             SystemSounds.Beep.Play();
         }
