@@ -113,21 +113,21 @@ namespace Telbebex.Accounting.Core.Interfaces.DatabaseServices
 		/// <summary>
 		/// Here the account is passed by its number string and not as an IAccount.
 		/// </summary>
-		decimal GetDebitAccountBalanceByDate(string a, DateTime date);
-		decimal GetCreditAccountBalanceByDate(string a, DateTime date);
+		decimal GetDebitAccountBalanceByDate(string accountNumber, DateTime date);
+		decimal GetCreditAccountBalanceByDate(string accountNumber, DateTime date);
 
 		/// <summary>
 		/// Start and end dates bound the period, and the debit and credit sides come from separate
 		/// calls.
 		/// </summary>
-		decimal GetFinalDebitAccountBalanceForPeriod(string a, DateTime startDate, DateTime endDate);
-		decimal GetFinalCreditAccountBalanceForPeriod(string a, DateTime startDate, DateTime endDate);
-		decimal GetAccountDebitTurnover(string a, DateTime startDate, DateTime endDate);
-		decimal GetAccountCreditTurnover(string a, DateTime startDate, DateTime endDate);
+		decimal GetFinalDebitAccountBalanceForPeriod(string accountNumber, DateTime startDate, DateTime endDate);
+		decimal GetFinalCreditAccountBalanceForPeriod(string accountNumber, DateTime startDate, DateTime endDate);
+		decimal GetAccountDebitTurnover(string accountNumber, DateTime startDate, DateTime endDate);
+		decimal GetAccountCreditTurnover(string accountNumber, DateTime startDate, DateTime endDate);
 		/// <summary>
-		/// Returns the amount posted between the two accounts a1 and a2 within the period.
+		/// Returns the amount posted between the two accounts within the period.
 		/// </summary>
-		decimal GetAccountCorrespondence(string a1, string a2, DateTime startDate, DateTime endDate);
+		decimal GetAccountCorrespondence(string firstAccountNumber, string secondAccountNumber, DateTime startDate, DateTime endDate);
 
 		#endregion
 

@@ -35,9 +35,9 @@ namespace Telbebex.Accounting.Core.Interfaces.DatabaseServices
 		/// <summary>
 		/// Връща фиксиран курс за дадена валута
 		/// </summary>
-		/// <param name="IsoCode">Iso код на валута</param>
+		/// <param name="isoCode">Iso код на валута</param>
 		/// <returns></returns>
-		decimal GetCurrencyFixedRate(string IsoCode);
+		decimal GetCurrencyFixedRate(string isoCode);
 
 		/// <summary>
 		/// Връща всички валути от операции, които не са регистрирани в списъка с валути
@@ -48,9 +48,9 @@ namespace Telbebex.Accounting.Core.Interfaces.DatabaseServices
 		/// <para>Проверява вледзиците на всички валути дали Iso кода е уникален за валутата и дали изпозлва стойността</para>
 		/// <para>Ако IsoCode е Null или празен стринг, функцията проверява дали има Iso код и ако не - да сложи стойността подадена като аргумент</para>
 		/// </summary>
-		/// <param name="curency"></param>
+		/// <param name="currency"></param>
 		/// <param name="newIsoCode"></param>
 		/// <returns>Връща true при успех</returns>
-		bool CurrencyUniqueByCode(ICurrency curency, string newIsoCode);
+		bool CurrencyUniqueByCode(ICurrency currency, string newIsoCode);
 	}
 }
