@@ -233,13 +233,13 @@ namespace Telbebex.Accounting.Core.ViewModels
 			return clone;
 		}
 
-		private void ClearCommandsAndEvents(object o)
+		private void ClearCommandsAndEvents(object clone)
 		{
 			// A type lists private fields only where it declares them, so each base type is read
 			// too, which reaches the backing field of PropertyChanged. Static fields belong to every
 			// instance and stay.
 			var fieldInfos = new List<System.Reflection.FieldInfo>();
-			for (Type type = o.GetType(); type != null; type = type.BaseType)
+			for (Type type = clone.GetType(); type != null; type = type.BaseType)
 			{
 				fieldInfos.AddRange(type.GetFields(
 					System.Reflection.BindingFlags.Instance | 
@@ -253,11 +253,11 @@ namespace Telbebex.Accounting.Core.ViewModels
 				// fields such as RequestClose.
 				if (fieldInfo.FieldType.BaseType == typeof(MulticastDelegate))
 				{
-					fieldInfo.SetValue(o, null);
+					fieldInfo.SetValue(clone, null);
 				}
 				else if (typeof(System.Windows.Input.ICommand).IsAssignableFrom(fieldInfo.FieldType))
 				{
-					fieldInfo.SetValue(o, null);
+					fieldInfo.SetValue(clone, null);
 				}
 			}
 		}
