@@ -36,10 +36,9 @@ namespace Telbebex.Accounting.Core.Behaviors
 
             AssociatedObject.Loaded -= TabControl_Loaded;
 
-            var activeItemContainer = subscribedContainer;
-            if (activeItemContainer != null)
+            if (subscribedContainer != null)
             {
-                activeItemContainer.PropertyChanged -= activeItemContainer_PropertyChanged;
+                subscribedContainer.PropertyChanged -= activeItemContainer_PropertyChanged;
                 AssociatedObject.SelectionChanged -= TabControl_SelectionChanged;
             }
         }

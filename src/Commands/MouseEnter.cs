@@ -92,7 +92,6 @@ namespace Telbebex.Accounting.Core.Commands
         /// <param name="e">The <see cref="System.Windows.DependencyPropertyChangedEventArgs" /> instance containing the event data.</param>
         private static void OnCommandParameterChanged(DependencyObject sender, DependencyPropertyChangedEventArgs e)
         {
-            Control element = sender as Control;
         }
 
         #region MouseEnterBehavior

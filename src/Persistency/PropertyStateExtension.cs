@@ -54,8 +54,7 @@ namespace Telbebex.Accounting.Core.Persistency
             }
 
             var stateBinding = ElementStateOperations.CreateBinding(targetObject, targetProperty);
-            var val = stateBinding.ProvideValue(serviceProvider);
-            return val;
+            return stateBinding.ProvideValue(serviceProvider);
         }
 
         /// <summary>

@@ -22,8 +22,7 @@ namespace Telbebex.Accounting.Core.Persistency
             // and an ArgumentException is thrown when nothing is stored.
             if (ElementStateOperations.HasPropertyValue(Target, Property))
             {
-                var result = ElementStateOperations.GetPropertyValue(Target, Property);
-                return result;
+                return ElementStateOperations.GetPropertyValue(Target, Property);
             }
             else
                 throw new ArgumentException(

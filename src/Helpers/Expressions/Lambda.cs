@@ -18,18 +18,17 @@ namespace Telbebex.Accounting.Core.Helpers.Expressions
         /// <returns>Returns the PropertyInfo object.</returns>
         public static PropertyInfo GetPropertyInfo<T>(Expression<Func<T, object>> expression)
         {
-            LambdaExpression lambda = expression;
             MemberExpression memberExpression;
             // A value-type property is boxed to object, so its access is wrapped in a Convert
             // node, e.g. x => x.Id for an int Id.
-            if (lambda.Body is UnaryExpression)
+            if (expression.Body is UnaryExpression)
             {
-                UnaryExpression unaryExpression = lambda.Body as UnaryExpression;
+                UnaryExpression unaryExpression = expression.Body as UnaryExpression;
                 memberExpression = unaryExpression.Operand as MemberExpression;
             }
             else
             {
-                memberExpression = lambda.Body as MemberExpression;
+                memberExpression = expression.Body as MemberExpression;
             }
             if (memberExpression != null)
             {
@@ -49,17 +48,16 @@ namespace Telbebex.Accounting.Core.Helpers.Expressions
         /// <returns>Returns the name of a specified property as string.</returns>
         public static string GetPropertyName<T>(Expression<Func<T, object>> expression)
         {
-            LambdaExpression lambda = expression;
             MemberExpression memberExpression;
             // Same Convert unwrapping as GetPropertyInfo.
-            if (lambda.Body is UnaryExpression)
+            if (expression.Body is UnaryExpression)
             {
-                UnaryExpression unaryExpression = lambda.Body as UnaryExpression;
+                UnaryExpression unaryExpression = expression.Body as UnaryExpression;
                 memberExpression = unaryExpression.Operand as MemberExpression;
             }
             else
             {
-                memberExpression = lambda.Body as MemberExpression;
+                memberExpression = expression.Body as MemberExpression;
             }
             if (memberExpression != null)
             {
