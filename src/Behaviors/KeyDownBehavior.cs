@@ -46,7 +46,7 @@ namespace Telbebex.Accounting.Core.Behaviors
                     return;
                 }
             }
-            else if (e.KeyboardDevice.Modifiers != default(ModifierKeys))
+            else if (e.KeyboardDevice.Modifiers != ModifierKeys.None)
             {
                 return;
             }
